@@ -143,6 +143,7 @@ namespace RenreRen
             this.SETButton = new DevComponents.DotNetBar.ButtonItem();
             this.MRComBtn = new DevComponents.DotNetBar.ButtonItem();
             this.mrNETBtn = new DevComponents.DotNetBar.ButtonItem();
+            this.SetPro11TPBtn = new DevComponents.DotNetBar.ButtonItem();
             this.labelItem3 = new DevComponents.DotNetBar.LabelItem();
             this.labelItem8 = new DevComponents.DotNetBar.LabelItem();
             this.proAddress = new DevComponents.DotNetBar.TextBoxItem();
@@ -1683,6 +1684,7 @@ namespace RenreRen
             this.bar2.IsMaximized = false;
             this.bar2.Items.AddRange(new DevComponents.DotNetBar.BaseItem[] {
             this.SETButton,
+            this.SetPro11TPBtn,
             this.labelItem3,
             this.labelItem8,
             this.proAddress,
@@ -1723,6 +1725,13 @@ namespace RenreRen
             this.mrNETBtn.Text = "默认网口参数设置";
             this.mrNETBtn.Visible = false;
             this.mrNETBtn.Click += new System.EventHandler(this.mrNETBtn_Click);
+            // 
+            // SetPro11TPBtn
+            // 
+            this.SetPro11TPBtn.ButtonStyle = DevComponents.DotNetBar.eButtonStyle.ImageAndText;
+            this.SetPro11TPBtn.Name = "SetPro11TPBtn";
+            this.SetPro11TPBtn.Text = "Расширенная калибровка";
+            this.SetPro11TPBtn.Click += new System.EventHandler(this.SetPro11TPBtn_Click);
             // 
             // labelItem3
             // 
@@ -1882,6 +1891,7 @@ namespace RenreRen
         private DevComponents.DotNetBar.ButtonItem SETButton;
         private DevComponents.DotNetBar.ButtonItem MRComBtn;
         private DevComponents.DotNetBar.ButtonItem mrNETBtn;
+        private DevComponents.DotNetBar.ButtonItem SetPro11TPBtn;
         private DevComponents.DotNetBar.LabelItem labelItem3;
         private DevComponents.Editors.ComboItem comboItem101;
         private DevComponents.DotNetBar.LabelItem labelItem8;

@@ -276,9 +276,9 @@ namespace RenreRen
             {
                 try
                 {                   
-                    // Device values are formatted as two-digit hex to match the "setTypeNum"
-                    // strings of the bound table, e.g. 7 becomes "07".
-                    cb11tp_typetongdao0.SelectedValue = datas[0].ToString("x2");
+                    // Device values are formatted as two-digit uppercase hex to match the
+                    // "setTypeNum" strings of the bound table, e.g. 7 becomes "07", 14 "0E".
+                    cb11tp_typetongdao0.SelectedValue = datas[0].ToString("X2");
                 }
                 catch
                 {
@@ -286,7 +286,7 @@ namespace RenreRen
                 }
                 try
                 {
-                    cb11tp_typetongdao1.SelectedValue = datas[1].ToString("x2");
+                    cb11tp_typetongdao1.SelectedValue = datas[1].ToString("X2");
                 }
                 catch
                 {
@@ -414,6 +414,13 @@ namespace RenreRen
             if (CheckLongRead()) return; 
             mrCom f = new mrCom();
 
+            f.ShowDialog();
+        }
+
+        private void SetPro11TPBtn_Click(object sender, EventArgs e)
+        {
+            if (CheckLongRead()) return;
+            SetPro11TP f = new SetPro11TP(netRs2321, null, DoHelper, Address, ConnectType, NameKey, NoKey);
             f.ShowDialog();
         }
 
