@@ -84,15 +84,20 @@ namespace RenreRen.Tests
                             f.DialogResult = answer;
                             continue;
                         }
-                        try
+                        // Posted, not called: a tick does not come again while its handler runs,
+                        // and the dialog's own message boxes need the next ticks.
+                        f.BeginInvoke(new Action(() =>
                         {
-                            onDialog(f);
-                        }
-                        catch (Exception ex)
-                        {
-                            failure = failure ?? ex;
-                            f.Close();
-                        }
+                            try
+                            {
+                                onDialog(f);
+                            }
+                            catch (Exception ex)
+                            {
+                                failure = failure ?? ex;
+                                f.Close();
+                            }
+                        }));
                     }
                 };
                 timer.Start();

@@ -8,20 +8,22 @@ namespace RenreRen.Helper
     /// </summary>
     public class Configuration
     {
+        /// <summary>
+        /// Reads the file itself rather than ConfigurationManager.AppSettings, whose cached copy
+        /// Mono does not refresh.
+        /// </summary>
         public static string GetSeetingValue(string key)
         {
-            return ConfigurationManager.AppSettings[key];
+            KeyValueConfigurationElement setting = Open().AppSettings.Settings[key];
+            return setting == null ? null : setting.Value;
         }
 
         /// <summary>
-        /// Sets the key, adding it when it is missing, and saves the file. The new value is read
-        /// only after reFreshConfig.
+        /// Sets the key, adding it when it is missing, and saves the file.
         /// </summary>
         public static void CheckAndWriteSeeting(string key, string value)
         {
-            ExeConfigurationFileMap map = new ExeConfigurationFileMap();
-            map.ExeConfigFilename = AppDomain.CurrentDomain.SetupInformation.ConfigurationFile;
-            System.Configuration.Configuration config = ConfigurationManager.OpenMappedExeConfiguration(map, ConfigurationUserLevel.None);
+            System.Configuration.Configuration config = Open();
             if (config.AppSettings.Settings[key] == null)
                 config.AppSettings.Settings.Add(key, value);
             else
@@ -32,6 +34,13 @@ namespace RenreRen.Helper
         public static void reFreshConfig()
         {
             ConfigurationManager.RefreshSection("appSettings");
+        }
+
+        private static System.Configuration.Configuration Open()
+        {
+            ExeConfigurationFileMap map = new ExeConfigurationFileMap();
+            map.ExeConfigFilename = AppDomain.CurrentDomain.SetupInformation.ConfigurationFile;
+            return ConfigurationManager.OpenMappedExeConfiguration(map, ConfigurationUserLevel.None);
         }
     }
 }
