@@ -16,6 +16,20 @@ namespace RenreRen.Units
 
         public event LeafEvent.ConnectedHandler ConnectedEvent;
 
+        public LinkControl()
+        {
+            this.openBtn = new DevComponents.DotNetBar.ButtonX();
+            this.openBtn.ColorTable = DevComponents.DotNetBar.eButtonColor.OrangeWithBackground;
+            this.openBtn.Location = new System.Drawing.Point(580, 4);
+            this.openBtn.Name = "openBtn";
+            this.openBtn.Size = new System.Drawing.Size(143, 39);
+            this.openBtn.TabIndex = 2;
+            this.openBtn.Text = "Открыть";
+            this.openBtn.Click += new System.EventHandler(this.openBtn_Click);
+            this.Controls.Add(this.openBtn);
+            this.Size = new System.Drawing.Size(905, 49);
+        }
+
         /// <summary>
         /// Closes an open link; otherwise opens it and, with needRead, raises ConnectedEvent.
         /// </summary>
@@ -58,7 +72,7 @@ namespace RenreRen.Units
             return Master != null;
         }
 
-        protected void openBtn_Click(object sender, EventArgs e)
+        private void openBtn_Click(object sender, EventArgs e)
         {
             openOrClose(true);
         }

@@ -84,7 +84,6 @@ namespace RenreRen.Units
             this.cb_port = new DevComponents.DotNetBar.Controls.ComboBoxEx();
             this.labelX2 = new DevComponents.DotNetBar.LabelX();
             this.cb_baud = new DevComponents.DotNetBar.Controls.ComboBoxEx();
-            this.openBtn = new DevComponents.DotNetBar.ButtonX();
             this.SuspendLayout();
             // 
             // labelX1
@@ -116,25 +115,13 @@ namespace RenreRen.Units
             this.cb_baud.Size = new System.Drawing.Size(120, 24);
             this.cb_baud.TabIndex = 1;
             // 
-            // openBtn
-            // 
-            this.openBtn.ColorTable = DevComponents.DotNetBar.eButtonColor.OrangeWithBackground;
-            this.openBtn.Location = new System.Drawing.Point(580, 4);
-            this.openBtn.Name = "openBtn";
-            this.openBtn.Size = new System.Drawing.Size(143, 39);
-            this.openBtn.TabIndex = 2;
-            this.openBtn.Text = "Открыть";
-            this.openBtn.Click += new System.EventHandler(this.openBtn_Click);
-            // 
             // NetRs232
             // 
             this.Controls.Add(this.labelX1);
             this.Controls.Add(this.cb_port);
             this.Controls.Add(this.labelX2);
             this.Controls.Add(this.cb_baud);
-            this.Controls.Add(this.openBtn);
             this.Name = "NetRs232";
-            this.Size = new System.Drawing.Size(905, 49);
             this.ResumeLayout(false);
         }
     }

@@ -63,7 +63,6 @@ namespace RenreRen.Units
             this.tb_ip = new DevComponents.DotNetBar.Controls.TextBoxX();
             this.labelX2 = new DevComponents.DotNetBar.LabelX();
             this.tb_port = new System.Windows.Forms.NumericUpDown();
-            this.openBtn = new DevComponents.DotNetBar.ButtonX();
             ((System.ComponentModel.ISupportInitialize)(this.tb_port)).BeginInit();
             this.SuspendLayout();
             // 
@@ -105,25 +104,13 @@ namespace RenreRen.Units
             0,
             0});
             // 
-            // openBtn
-            // 
-            this.openBtn.ColorTable = DevComponents.DotNetBar.eButtonColor.OrangeWithBackground;
-            this.openBtn.Location = new System.Drawing.Point(580, 4);
-            this.openBtn.Name = "openBtn";
-            this.openBtn.Size = new System.Drawing.Size(143, 39);
-            this.openBtn.TabIndex = 2;
-            this.openBtn.Text = "Открыть";
-            this.openBtn.Click += new System.EventHandler(this.openBtn_Click);
-            // 
             // NetTCPClient
             // 
             this.Controls.Add(this.labelX1);
             this.Controls.Add(this.tb_ip);
             this.Controls.Add(this.labelX2);
             this.Controls.Add(this.tb_port);
-            this.Controls.Add(this.openBtn);
             this.Name = "NetTCPClient";
-            this.Size = new System.Drawing.Size(905, 49);
             ((System.ComponentModel.ISupportInitialize)(this.tb_port)).EndInit();
             this.ResumeLayout(false);
         }
