@@ -188,13 +188,17 @@ namespace RenreRen.Tests
             string baud = Configuration.GetSeetingValue("ComBaud");
             try
             {
+                Configuration.CheckAndWriteSeeting("ComBaud", "fast");
+                string loaded = null;
                 Assert.Equal(new[] { "Сохранено успешно！" }, Ui.Press(() => Ui.Get<ButtonItem>(Ui.Main, "MRComBtn").PerformClick(), DialogResult.OK, dialog =>
                 {
+                    loaded = Ui.Get<ComboBoxEx>(dialog, "cb_baud").Text;
                     Ui.Get<ComboBoxEx>(dialog, "cb_port").Text = Ui.ComPort;
                     Ui.Get<ComboBoxEx>(dialog, "cb_baud").SelectedItem = "19200";
                     Ui.Get<ButtonX>(dialog, "buttonX1").PerformClick();
                     Ui.Get<ButtonX>(dialog, "FormClosebtn").PerformClick();
                 }));
+                Assert.Equal("9600", loaded);
                 NetRs232 link = Ui.Run(() => new NetRs232());
                 Assert.Equal(Ui.ComPort, Ui.Run(() => Ui.Get<ComboBoxEx>(link, "cb_port").Text));
                 Assert.Equal("19200", Ui.Run(() => Ui.Get<ComboBoxEx>(link, "cb_baud").Text));
