@@ -53,7 +53,7 @@ namespace RenreRen.Tests
                 while (!File.Exists(dir + "/module") || !File.Exists(dir + "/com")) Thread.Sleep(50);
                 NetRs232 link = Ui.Run(() => new NetRs232());
                 Ui.Run(() => Ui.Get<ComboBoxEx>(link, "cb_port").Text = dir + "/com");
-                Ui.Run(() => link.openOrClose(false));
+                Ui.Press(() => link.openOrClose(false));
                 using (FileStream module = new FileStream(dir + "/module", FileMode.Open, FileAccess.ReadWrite, FileShare.ReadWrite, 1))
                 {
                     Task reply = Task.Run(() =>
@@ -116,7 +116,7 @@ namespace RenreRen.Tests
         public void HelperOverTheNetworkReadsAndWrites()
         {
             NetTCPClient tcp = Ui.Run(() => new NetTCPClient());
-            Ui.Run(() => tcp.openOrClose(false));
+            Ui.Press(() => tcp.openOrClose(false));
             ReadWriteHelper helper = new ReadWriteHelper(null, tcp);
             Assert.Equal(new ushort[] { 0x1555, 0x5001 }, Ui.Run(() => helper.getReadValue(1, 210, 2, 2, 2, true, 2)));
             ushort[] range = DoHex.getByteByFloatCDAB(3f).Concat(DoHex.getByteByFloatCDAB(300f)).ToArray();
@@ -127,7 +127,7 @@ namespace RenreRen.Tests
             Assert.Equal("done", ErrorOf((ref string e) => helper.setWriteOneValue(1, 300, 2, 2, false, 2, ref e)));
             Assert.Equal(new ushort[] { 2 }, Ui.Registers(300, 1));
 
-            Ui.Run(() => tcp.openOrClose(false));
+            Ui.Press(() => tcp.openOrClose(false));
             ushort[] read = new ushort[0];
             Assert.Equal(new[] { "Сначала откройте сеть！" }, Ui.Press(() => read = helper.getReadValue(1, 210, 2, 2, 2, true, 2)));
             Assert.Null(read);
@@ -159,7 +159,7 @@ namespace RenreRen.Tests
                 mrNet reopened = Ui.Run(() => new mrNet(Ui.Main));
                 Assert.Equal(127, Ui.Get<NumericUpDown>(reopened, "tb_IPs1").Value);
                 NetTCPClient tcp = Ui.Run(() => new NetTCPClient());
-                Ui.Run(() => tcp.openOrClose(false));
+                Ui.Press(() => tcp.openOrClose(false));
                 Assert.True(Ui.Run(() => tcp.getConnect()));
                 Ui.Run(() => tcp.Close());
             }

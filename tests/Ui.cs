@@ -45,14 +45,20 @@ namespace RenreRen.Tests
             marshal = c;
         }
 
+        /// <summary>
+        /// Runs f on the UI thread; a message box it shows is answered Yes, so that a failure does
+        /// not hang the run.
+        /// </summary>
         public static T Run<T>(Func<T> f)
         {
-            return (T)marshal.Invoke(f);
+            T result = default(T);
+            Press(() => result = f());
+            return result;
         }
 
         public static void Run(Action a)
         {
-            marshal.Invoke(a);
+            Press(a);
         }
 
         public static T Get<T>(object owner, string field)
@@ -67,7 +73,7 @@ namespace RenreRen.Tests
         /// </summary>
         public static List<string> Press(Action act, DialogResult answer = DialogResult.Yes, Action<Form> onDialog = null)
         {
-            return Run(() =>
+            return (List<string>)marshal.Invoke(new Func<List<string>>(() =>
             {
                 List<string> texts = new List<string>();
                 HashSet<Form> seen = new HashSet<Form>();
@@ -111,7 +117,7 @@ namespace RenreRen.Tests
                 }
                 if (failure != null) throw new Exception("dialog failed", failure);
                 return texts;
-            });
+            }));
         }
 
         public static List<string> Click(object owner, string button, DialogResult answer = DialogResult.Yes)
@@ -156,7 +162,7 @@ namespace RenreRen.Tests
                 if (device == null)
                 {
                     NetTCPClient tcp = Run(() => new NetTCPClient());
-                    Run(() => tcp.openOrClose(false));
+                    Press(() => tcp.openOrClose(false));
                     device = new ReadWriteHelper(null, tcp);
                 }
                 return device;

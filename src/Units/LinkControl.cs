@@ -9,14 +9,14 @@ namespace RenreRen.Units
     /// What the serial and network link controls share: the open/close button, ConnectedEvent and
     /// the Modbus calls, which go through the master of the open connection.
     /// </summary>
-    public class LinkControl : UserControl
+    public abstract class LinkControl : UserControl
     {
         protected ModbusMaster Master;
         protected ButtonX openBtn;
 
         public event LeafEvent.ConnectedHandler ConnectedEvent;
 
-        public LinkControl()
+        protected LinkControl()
         {
             this.openBtn = new DevComponents.DotNetBar.ButtonX();
             this.openBtn.ColorTable = DevComponents.DotNetBar.eButtonColor.OrangeWithBackground;
@@ -54,12 +54,15 @@ namespace RenreRen.Units
             if (needRead && ConnectedEvent != null) ConnectedEvent(this);
         }
 
-        protected virtual string OpenFailedText { get { return ""; } }
+        /// <summary>
+        /// The message shown, before the exception's own, when opening fails.
+        /// </summary>
+        protected abstract string OpenFailedText { get; }
 
-        protected virtual ModbusMaster Open()
-        {
-            throw new NotSupportedException();
-        }
+        /// <summary>
+        /// Opens the connection and returns the master that speaks over it.
+        /// </summary>
+        protected abstract ModbusMaster Open();
 
         public virtual void Close()
         {

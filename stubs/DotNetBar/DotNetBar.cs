@@ -24,7 +24,20 @@ namespace DevComponents.DotNetBar
     public enum eShortcut { F1, CtrlA, CtrlC, CtrlV, CtrlX, CtrlY, CtrlZ, Del, Ins }
     public enum eButtonStyle { ImageAndText }
 
-    public class Office2007Form : Form { }
+    public class Office2007Form : Form
+    {
+        /// <summary>
+        /// Disposes the dialog once it is closed. Under Mono an undisposed form is finalized on
+        /// the finalizer thread, and a message box it owned then lays out the dead form, which
+        /// ends the process; disposing detaches those message boxes in time.
+        /// </summary>
+        public new DialogResult ShowDialog()
+        {
+            DialogResult result = base.ShowDialog();
+            Dispose();
+            return result;
+        }
+    }
 
     public class StyleManager : Component
     {
