@@ -22,6 +22,7 @@ namespace RenreRen
         private int ConnectType = 1;
         private bool isLongRead = false;
         private int LongType = 0;
+        private Thread longReadThread;
 
         public FormMainPH()
         {
@@ -441,9 +442,10 @@ namespace RenreRen
         {
             // Runs on the worker thread. The delegate is run on the UI thread through Invoke, so
             // it may touch controls; exceptions from Invoke, such as after the form is gone, are
-            // dropped and the loop goes on while isLongRead stays true.
+            // dropped and the loop goes on while isLongRead stays true and no newer worker has
+            // been started in its place.
             Delegate temp = (Delegate)o;
-            while (isLongRead)
+            while (isLongRead && longReadThread == Thread.CurrentThread)
             {
                 int temSeep = 1;
                 try
@@ -466,7 +468,7 @@ namespace RenreRen
                 }
                 // Sleeps in 1-second steps and checks the flag each time, so stopping takes effect
                 // within about a second rather than after the whole interval.
-                while (isLongRead && temSeep > 0)
+                while (isLongRead && longReadThread == Thread.CurrentThread && temSeep > 0)
                 {
                     temSeep--;
                     Thread.Sleep(1000);
@@ -526,7 +528,8 @@ namespace RenreRen
         /// <summary>
         /// Start/stop toggle for continuous reading, one mode at a time. Idle starts the poll.
         /// Pressing the same mode again stops it. A different active mode is refused with a
-        /// message. The worker thread exits on its own once isLongRead is false.
+        /// message. The worker thread exits on its own once isLongRead is false or a newer worker
+        /// has started.
         /// </summary>
         private void Lreadbtn(int LongReadType, ButtonX Lreadbtn, ButtonX readbtn, getLongDelegate getLongDelegate)
         {
@@ -542,7 +545,7 @@ namespace RenreRen
                     // The thread is started without IsBackground, so it is a foreground thread;
                     // FormMainPH_Closed ends the process with Environment.Exit so such a thread
                     // cannot keep it alive.
-                    Thread thread = new Thread(new ParameterizedThreadStart(toDoLongRead));
+                    Thread thread = longReadThread = new Thread(new ParameterizedThreadStart(toDoLongRead));
                     thread.Start(getLongDelegate);
                 }
             }
@@ -570,7 +573,7 @@ namespace RenreRen
                     Lreadbtn.Text = "Закрыть непрерывно";
                     readbtn.Enabled = false;
 
-                    Thread thread = new Thread(new ParameterizedThreadStart(toDoLongRead));
+                    Thread thread = longReadThread = new Thread(new ParameterizedThreadStart(toDoLongRead));
                     thread.Start(getLongDelegate);
                 }
             }
@@ -592,7 +595,7 @@ namespace RenreRen
                         readbtn[i].Enabled = false;
 
                     }
-                    Thread thread = new Thread(new ParameterizedThreadStart(toDoLongRead));
+                    Thread thread = longReadThread = new Thread(new ParameterizedThreadStart(toDoLongRead));
                     thread.Start(getLongDelegate);
                 }
             }
@@ -627,7 +630,7 @@ namespace RenreRen
                         readbtn[i].Enabled = false;
 
                     }
-                    Thread thread = new Thread(new ParameterizedThreadStart(toDoLongRead));
+                    Thread thread = longReadThread = new Thread(new ParameterizedThreadStart(toDoLongRead));
                     thread.Start(getLongDelegate);
                 }
             }
@@ -781,6 +784,7 @@ namespace RenreRen
         /// </summary>
         private void saveBtn7540_Click(object sender, EventArgs e)
         {
+            if (CheckLongRead()) return;
             DoHelper.SaveSetting(Address, ConnectType,
                         this.proNameSet_txt11tp.Text.Trim(),
                         this.proNoSet_txt11tp.Text.Trim());
@@ -866,7 +870,16 @@ namespace RenreRen
             }
             // The entered response time is scaled by 10 before the range check: 3 is sent as 30,
             // so the box accepts up to 999.
-            int temp = DoHex.getByteByInt16(Convert.ToInt16(tb_gzxyTime.Text.Trim())) * 10;
+            int temp;
+            try
+            {
+                temp = DoHex.getByteByInt16(Convert.ToInt16(tb_gzxyTime.Text.Trim())) * 10;
+            }
+            catch
+            {
+                MessageBoxExs.Show("Введите время отклика на неисправность за пределами выбора! Проверьте, пожалуйста.");                
+                return;
+            }
             if (temp < 0 || temp > 9999)
             {
                 MessageBoxExs.Show("Введите время отклика на неисправность за пределами выбора! Проверьте, пожалуйста.");                
@@ -874,10 +887,26 @@ namespace RenreRen
             }
             values[1] = (ushort)temp;
 
-            values[2] = DoHex.getByteByInt16(Convert.ToInt16(tb_kjycTime.Text.Trim()));
-            values[3] = DoHex.getByteByInt16(Convert.ToInt16(tb_srgzAdianliu.Text.Trim()));
-            values[4] = DoHex.getByteByInt16(Convert.ToInt16(tb_xxycdianliu.Text.Trim()));
-            values[5] = DoHex.getByteByInt16(Convert.ToInt16(tb_sxycdianliu.Text.Trim()));
+            try
+            {
+                values[2] = DoHex.getByteByInt16(Convert.ToInt16(tb_kjycTime.Text.Trim()));
+            }
+            catch
+            {
+                MessageBoxExs.Show("Задержка запуска реле выходит за рамки выбора! Проверьте, пожалуйста.");               
+                return;
+            }
+            try
+            {
+                values[3] = DoHex.getByteByInt16(Convert.ToInt16(tb_srgzAdianliu.Text.Trim()));
+                values[4] = DoHex.getByteByInt16(Convert.ToInt16(tb_xxycdianliu.Text.Trim()));
+                values[5] = DoHex.getByteByInt16(Convert.ToInt16(tb_sxycdianliu.Text.Trim()));
+            }
+            catch
+            {
+                MessageBoxExs.Show("Ток на выходе выходит за рамки выбора! Проверьте, пожалуйста.");
+                return;
+            }
 
 
             if (values[0] < 0 || values[0] > 6)
@@ -896,9 +925,9 @@ namespace RenreRen
                 MessageBoxExs.Show("Задержка запуска реле выходит за рамки выбора! Проверьте, пожалуйста.");               
                 return;
             }
-            // This block is written before the threshold fields below are parsed, so a parse
-            // failure there returns with this block already sent.
-            bool writeRe0 = DoHelper.setWriteMoreValue((byte)Address, 301, values, ConnectType, false, 2);
+            // This block is sent with the threshold block below, once those fields have parsed,
+            // so a parse failure there returns with nothing sent.
+            ushort[] relayValues = values;
 
             values = new ushort[8];
             float useVlue = 0;
@@ -953,6 +982,7 @@ namespace RenreRen
                 MessageBoxExs.Show("Введите сигнализацию, значение мертвой зоны - аномальное! Проверьте, пожалуйста.");                
                 return;
             }
+            bool writeRe0 = DoHelper.setWriteMoreValue((byte)Address, 301, relayValues, ConnectType, false, 2);
             bool writeRe1 = DoHelper.setWriteMoreValue((byte)Address, 104, values, ConnectType, false, 2);
             // Result message tells all, some or none of the two block writes apart.
             if (writeRe1 && writeRe0)
@@ -1028,7 +1058,7 @@ namespace RenreRen
 
         
 
-            if (values[0] < 0 || values[0] > 3)
+            if (cb_plshuru.SelectedIndex < 0 || values[0] > 3)
             {
                 MessageBoxExs.Show("Режим ввода частоты выходит за рамки выбора! Проверьте, пожалуйста.");                
                 return;

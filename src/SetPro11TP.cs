@@ -101,6 +101,7 @@ namespace RenreRen
                 Set11TPXHBD set11TPXHBD = new Set11TPXHBD(netRs2321, netTCPClient1, DoHelper, Address, ConnectType);
                 // Modal, so this dialog stays blocked until calibration closes.
                 set11TPXHBD.ShowDialog();
+                set11TPXHBD.Dispose();
             }
             catch
             {

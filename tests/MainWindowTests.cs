@@ -235,7 +235,7 @@ namespace RenreRen.Tests
         }
 
         [Fact]
-        public void WriteThresholdsWritesBothBlocksAndRefusesNoRelayMode()
+        public void WriteThresholdsWritesBothBlocksAndRefusesNoRelayModeOrBadNumbers()
         {
             Ui.Run(() => Combo("cb_jdqAlrmType").SelectedIndex = 2);
             string[] boxes = { "tb_gzxyTime", "tb_kjycTime", "tb_srgzAdianliu", "tb_xxycdianliu", "tb_sxycdianliu",
@@ -248,6 +248,16 @@ namespace RenreRen.Tests
 
             Ui.Run(() => Combo("cb_jdqAlrmType").SelectedIndex = -1);
             Confirmed("Сигнализация реле выходит за рамки выбора! Проверьте, пожалуйста.", Ui.Click(form, "writeAlarm2"));
+
+            Ui.Run(() => Combo("cb_jdqAlrmType").SelectedIndex = 3);
+            SetText("tb_gzxyTime", "x");
+            Confirmed("Введите время отклика на неисправность за пределами выбора! Проверьте, пожалуйста.", Ui.Click(form, "writeAlarm2"));
+            SetText("tb_gzxyTime", "4");
+            SetText("tb_kjycTime", "");
+            Confirmed("Задержка запуска реле выходит за рамки выбора! Проверьте, пожалуйста.", Ui.Click(form, "writeAlarm2"));
+            SetText("tb_kjycTime", "6");
+            SetText("tb_sxycdianliu", "abc");
+            Confirmed("Ток на выходе выходит за рамки выбора! Проверьте, пожалуйста.", Ui.Click(form, "writeAlarm2"));
             Assert.Equal(new ushort[] { 2, 40, 6, 21, 3, 19 }, Ui.Registers(301, 6));
         }
 
@@ -263,11 +273,15 @@ namespace RenreRen.Tests
         }
 
         [Fact]
-        public void WriteInputModeWritesTwoForNamur()
+        public void WriteInputModeWritesTwoForNamurAndRefusesNoChoice()
         {
             Ui.SetRegisters(300, 0);
             Ui.Run(() => Combo("cb_plshuru").SelectedIndex = 1);
             Confirmed("Настройка выполнена！", Ui.Click(form, "writeSRModel"));
+            Assert.Equal(new ushort[] { 2 }, Ui.Registers(300, 1));
+
+            Ui.Run(() => Combo("cb_plshuru").SelectedIndex = -1);
+            Confirmed("Режим ввода частоты выходит за рамки выбора! Проверьте, пожалуйста.", Ui.Click(form, "writeSRModel"));
             Assert.Equal(new ushort[] { 2 }, Ui.Registers(300, 1));
         }
 

@@ -144,7 +144,7 @@ namespace RenreRen.Helper
 
         private int getInt16(ushort[] t, int index)
         {
-            return BitConverter.ToUInt16(getByteByHex(ReverseString(2, String.Format("{0:X}", t[index]).PadLeft(4, '0'))), 0);
+            return BitConverter.ToInt16(getByteByHex(ReverseString(2, String.Format("{0:X}", t[index]).PadLeft(4, '0'))), 0);
         }
 
         /// <summary>

@@ -74,13 +74,17 @@ namespace RenreRen.Model
         {
             try
             {
-                // Closing is skipped when there is no client or it has already dropped; the stream
-                // is closed before the client.
+                // Closing is skipped when there is no client; while connected the stream is
+                // closed before the client, and a client that has already dropped is closed alone.
                 if ((_NetWork != null) && (_NetWork.Connected))
                 {
                     NetworkStream NetStream = _NetWork.GetStream();  //获取客户端连接网络流
                     NetStream.Close();  //先关闭网络流
                     _NetWork.Close(); //再关闭网络
+                }
+                else if (_NetWork != null)
+                {
+                    _NetWork.Close();
                 }
 
             }
