@@ -658,7 +658,7 @@ namespace RenreRen
         /// </summary>
         private void showLableTP11()
         {
-            if (DoHelper.checkCennect(ConnectType, true))
+            if (DoHelper.checkConnect(ConnectType, true))
             {
                 ushort[] datas = DoHelper.getReadValue((byte)Address, 64, 2, 2, ConnectType, false, 2);
                 if (datas == null)

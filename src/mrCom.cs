@@ -33,8 +33,8 @@ namespace RenreRen
         {
             try
             {
-                Configuration.CheckAndWriteSeeting("ComPort", this.cb_port.Text.Trim());
-                Configuration.CheckAndWriteSeeting("ComBaud", this.cb_baud.Text);
+                Configuration.CheckAndWriteSetting("ComPort", this.cb_port.Text.Trim());
+                Configuration.CheckAndWriteSetting("ComBaud", this.cb_baud.Text);
                 Configuration.reFreshConfig();
                 MessageBoxExs.Show("Сохранено успешно！");
             }

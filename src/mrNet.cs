@@ -37,8 +37,8 @@
             {
                 this.InitializeComponent();
                 this.Form1 = FormPH;
-                string SeetingValue = Configuration.GetSeetingValue("NetIP");
-                string portStr = Configuration.GetSeetingValue("NetPort");
+                string settingValue = Configuration.GetSettingValue("NetIP");
+                string portStr = Configuration.GetSettingValue("NetPort");
                 // Port and address are parsed in separate try blocks, so a bad port never resets
                 // the address and a bad address never resets the port.
                 try
@@ -53,11 +53,11 @@
                 catch { this.tb_port.Value = 5000M; }
                 try
                 {
-                    if (!string.IsNullOrEmpty(SeetingValue))
+                    if (!string.IsNullOrEmpty(settingValue))
                     {
-                        if (checkHelper.IsIPAddress(SeetingValue))
+                        if (checkHelper.IsIPAddress(settingValue))
                         {
-                            string[] tmp = SeetingValue.Split('.');
+                            string[] tmp = settingValue.Split('.');
                             // Any octet above 255 throws here, and the catch resets all four
                             // fields, including any already set from the saved value.
                             this.tb_IPs1.Value = Convert.ToInt32(tmp[0]);
@@ -94,8 +94,8 @@
                 try
                 {
                     string newIPs = this.tb_IPs1.Value.ToString() + "." + this.tb_IPs2.Value.ToString() + "." + this.tb_IPs3.Value.ToString() + "." + this.tb_IPs4.Value.ToString();
-                    Configuration.CheckAndWriteSeeting("NetIP", newIPs);
-                    Configuration.CheckAndWriteSeeting("NetPort", this.tb_port.Value.ToString());
+                    Configuration.CheckAndWriteSetting("NetIP", newIPs);
+                    Configuration.CheckAndWriteSetting("NetPort", this.tb_port.Value.ToString());
                     // The settings are written first, then reloaded, then the main window is told
                     // to reload, so it reads the new values and not the cached ones.
                     Configuration.reFreshConfig();

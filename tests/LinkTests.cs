@@ -138,7 +138,7 @@ namespace RenreRen.Tests
         {
             try
             {
-                Configuration.CheckAndWriteSeeting("NetIP", "not an address");
+                Configuration.CheckAndWriteSetting("NetIP", "not an address");
                 Configuration.reFreshConfig();
                 decimal[] loaded = null;
                 Assert.Equal(new[] { "保存成功！" }, Ui.Press(() => new mrNet(Ui.Main).ShowDialog(), DialogResult.OK, dialog =>
@@ -153,8 +153,8 @@ namespace RenreRen.Tests
                     Ui.Get<ButtonX>(dialog, "FormClosebtn").PerformClick();
                 }));
                 Assert.Equal(new decimal[] { 192, 168, 3, 114 }, loaded);
-                Assert.Equal("127.0.0.1", Configuration.GetSeetingValue("NetIP"));
-                Assert.Equal("5000", Configuration.GetSeetingValue("NetPort"));
+                Assert.Equal("127.0.0.1", Configuration.GetSettingValue("NetIP"));
+                Assert.Equal("5000", Configuration.GetSettingValue("NetPort"));
 
                 mrNet reopened = Ui.Run(() => new mrNet(Ui.Main));
                 Assert.Equal(127, Ui.Get<NumericUpDown>(reopened, "tb_IPs1").Value);
@@ -165,8 +165,8 @@ namespace RenreRen.Tests
             }
             finally
             {
-                Configuration.CheckAndWriteSeeting("NetIP", "127.0.0.1");
-                Configuration.CheckAndWriteSeeting("NetPort", "5000");
+                Configuration.CheckAndWriteSetting("NetIP", "127.0.0.1");
+                Configuration.CheckAndWriteSetting("NetPort", "5000");
                 Configuration.reFreshConfig();
             }
         }
@@ -184,11 +184,11 @@ namespace RenreRen.Tests
         [Fact]
         public void ComDefaultsDialogSavesThePortAndBaudTheSerialControlStartsWith()
         {
-            string port = Configuration.GetSeetingValue("ComPort");
-            string baud = Configuration.GetSeetingValue("ComBaud");
+            string port = Configuration.GetSettingValue("ComPort");
+            string baud = Configuration.GetSettingValue("ComBaud");
             try
             {
-                Configuration.CheckAndWriteSeeting("ComBaud", "fast");
+                Configuration.CheckAndWriteSetting("ComBaud", "fast");
                 string loaded = null;
                 Assert.Equal(new[] { "Сохранено успешно！" }, Ui.Press(() => Ui.Get<ButtonItem>(Ui.Main, "MRComBtn").PerformClick(), DialogResult.OK, dialog =>
                 {
@@ -205,8 +205,8 @@ namespace RenreRen.Tests
             }
             finally
             {
-                Configuration.CheckAndWriteSeeting("ComPort", port);
-                Configuration.CheckAndWriteSeeting("ComBaud", baud);
+                Configuration.CheckAndWriteSetting("ComPort", port);
+                Configuration.CheckAndWriteSetting("ComBaud", baud);
                 Configuration.reFreshConfig();
             }
         }

@@ -12,7 +12,7 @@ namespace RenreRen.Helper
         /// Reads the file itself rather than ConfigurationManager.AppSettings, whose cached copy
         /// Mono does not refresh.
         /// </summary>
-        public static string GetSeetingValue(string key)
+        public static string GetSettingValue(string key)
         {
             KeyValueConfigurationElement setting = Open().AppSettings.Settings[key];
             return setting == null ? null : setting.Value;
@@ -21,7 +21,7 @@ namespace RenreRen.Helper
         /// <summary>
         /// Sets the key, adding it when it is missing, and saves the file.
         /// </summary>
-        public static void CheckAndWriteSeeting(string key, string value)
+        public static void CheckAndWriteSetting(string key, string value)
         {
             System.Configuration.Configuration config = Open();
             if (config.AppSettings.Settings[key] == null)

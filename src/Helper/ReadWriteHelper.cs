@@ -24,16 +24,16 @@ namespace RenreRen.Helper
         /// <summary>
         /// 读取方法
         /// </summary>
-        public ushort[] getReadValue(byte united_id, ushort start_address, ushort len, int type_set, int ConectType,bool isShowmessage, int sendMaxNum)
+        public ushort[] getReadValue(byte unit_id, ushort start_address, ushort len, int type_set, int ConnectType,bool isShowmessage, int sendMaxNum)
         {
             // Returns null when the chosen link is not open; callers treat null as "nothing read"
             // and leave the screen unchanged.
-            if (checkCennect(ConectType, isShowmessage))
+            if (checkConnect(ConnectType, isShowmessage))
             {
                 ushort[] getReceive = null;
                 // The TCP and serial branches are the same except for the client they call, so a
                 // change to one must be copied to the other.
-                if (ConectType == 2)
+                if (ConnectType == 2)
                 {
                     // Tries up to sendMaxNum times; with zero or a negative count no request is
                     // sent and null is returned.
@@ -49,13 +49,13 @@ namespace RenreRen.Helper
                             switch (type_set)
                             {
                                 case 1:
-                                    getReceive = netTCPClient1.ReadInputRegisters(united_id, start_address, len, ref errormessage);
+                                    getReceive = netTCPClient1.ReadInputRegisters(unit_id, start_address, len, ref errormessage);
                                     break;
                                 case 2:
-                                    getReceive = netTCPClient1.ReadHoldingRegisters(united_id, start_address, len);
+                                    getReceive = netTCPClient1.ReadHoldingRegisters(unit_id, start_address, len);
                                     break;
                                 case 3:
-                                    bool[] sw1 = netTCPClient1.ReadDiscreteInputs(united_id, start_address, len);
+                                    bool[] sw1 = netTCPClient1.ReadDiscreteInputs(unit_id, start_address, len);
                                     // A null or empty bit array leaves getReceive null, so that
                                     // attempt counts as a failure and is tried again.
                                     if (sw1 != null && sw1.Length != 0)
@@ -70,7 +70,7 @@ namespace RenreRen.Helper
                                     }
                                     break;
                                 case 4:
-                                    bool[] sw = netTCPClient1.ReadCoils(united_id, start_address, len);
+                                    bool[] sw = netTCPClient1.ReadCoils(unit_id, start_address, len);
                                     if (sw != null && sw.Length != 0)
                                     {
                                         getReceive = new ushort[sw.Length];
@@ -113,13 +113,13 @@ namespace RenreRen.Helper
                             switch (type_set)
                             {
                                 case 1:
-                                    getReceive = netRs2321.ReadInputRegisters(united_id, start_address, len, ref errormessage);
+                                    getReceive = netRs2321.ReadInputRegisters(unit_id, start_address, len, ref errormessage);
                                     break;
                                 case 2:
-                                    getReceive = netRs2321.ReadHoldingRegisters(united_id, start_address, len);
+                                    getReceive = netRs2321.ReadHoldingRegisters(unit_id, start_address, len);
                                     break;
                                 case 3:
-                                    bool[] sw1 = netRs2321.ReadDiscreteInputs(united_id, start_address, len);
+                                    bool[] sw1 = netRs2321.ReadDiscreteInputs(unit_id, start_address, len);
                                     if (sw1 != null && sw1.Length != 0)
                                     {
                                         getReceive = new ushort[sw1.Length];
@@ -130,7 +130,7 @@ namespace RenreRen.Helper
                                     }
                                     break;
                                 case 4:
-                                    bool[] sw = netRs2321.ReadCoils(united_id, start_address, len);
+                                    bool[] sw = netRs2321.ReadCoils(unit_id, start_address, len);
                                     if (sw != null && sw.Length != 0)
                                     {
                                         getReceive = new ushort[sw.Length];
@@ -165,14 +165,14 @@ namespace RenreRen.Helper
         /// <summary>
         /// 写多个，自动
         /// </summary>
-        public bool setWriteMoreValue(byte united_id, ushort start_address, ushort[] setValue, int ConectType,bool isShowmessage, int sendMaxNum)
+        public bool setWriteMoreValue(byte unit_id, ushort start_address, ushort[] setValue, int ConnectType,bool isShowmessage, int sendMaxNum)
         {
             // False is returned when the link is closed, when every attempt fails, or when
             // sendMaxNum is zero or less.
             bool readBool = false;
-            if (checkCennect(ConectType, isShowmessage))
+            if (checkConnect(ConnectType, isShowmessage))
             {
-                if (ConectType == 2)
+                if (ConnectType == 2)
                 {
                     int sendMax = sendMaxNum;
                     while (sendMax > 0)
@@ -181,7 +181,7 @@ namespace RenreRen.Helper
                         {
                             // Writes the whole array in one request starting at start_address; a
                             // false result or an exception costs one attempt.
-                            readBool = netTCPClient1.WriteHoldingRegisters(united_id, start_address, setValue);
+                            readBool = netTCPClient1.WriteHoldingRegisters(unit_id, start_address, setValue);
                         }
                         catch { }
                         if (!readBool)
@@ -206,7 +206,7 @@ namespace RenreRen.Helper
                     {
                         try
                         {
-                            readBool = netRs2321.WriteHoldingRegisters(united_id, start_address, setValue);
+                            readBool = netRs2321.WriteHoldingRegisters(unit_id, start_address, setValue);
                         }
                         catch { }
                         if (!readBool)
@@ -232,12 +232,12 @@ namespace RenreRen.Helper
         /// <summary>
         /// 写单个，手动
         /// </summary>
-        public bool setWriteOneValue(byte united_id, ushort start_address, ushort setValue, int ConectType, bool isShowmessage, int sendMaxNum,ref string receive)
+        public bool setWriteOneValue(byte unit_id, ushort start_address, ushort setValue, int ConnectType, bool isShowmessage, int sendMaxNum,ref string receive)
         {
             bool readBool = false;
-            if (checkCennect(ConectType, isShowmessage))
+            if (checkConnect(ConnectType, isShowmessage))
             {
-                if (ConectType == 2)
+                if (ConnectType == 2)
                 {
                     int sendMax = sendMaxNum;
                     // receive is cleared once per call and gathers every attempt's error text,
@@ -249,7 +249,7 @@ namespace RenreRen.Helper
                         try
                         {
                             string errormessage = "";
-                            readBool = netTCPClient1.WriteSingleRegister(united_id, start_address, setValue, ref errormessage);
+                            readBool = netTCPClient1.WriteSingleRegister(unit_id, start_address, setValue, ref errormessage);
                             if (!string.IsNullOrEmpty(errormessage))
                                 receive += ";" + errormessage;
                         }
@@ -278,7 +278,7 @@ namespace RenreRen.Helper
                         try
                         {
                             string errormessage = "";
-                            readBool = netRs2321.WriteSingleRegister(united_id, start_address, setValue, ref errormessage);
+                            readBool = netRs2321.WriteSingleRegister(unit_id, start_address, setValue, ref errormessage);
                             if (!string.IsNullOrEmpty(errormessage))
                                 receive += ";" + errormessage;
                         }
@@ -306,12 +306,12 @@ namespace RenreRen.Helper
         /// <summary>
         /// 写开关量
         /// </summary>
-        public bool setWriteMultipleCoils(byte united_id, ushort start_address, bool[] setValue, int ConectType, bool isShowmessage, int sendMaxNum)
+        public bool setWriteMultipleCoils(byte unit_id, ushort start_address, bool[] setValue, int ConnectType, bool isShowmessage, int sendMaxNum)
         {
             bool readBool = false;
-            if (checkCennect(ConectType, isShowmessage))
+            if (checkConnect(ConnectType, isShowmessage))
             {
-                if (ConectType == 2)
+                if (ConnectType == 2)
                 {
                     int sendMax = sendMaxNum;
                     while (sendMax > 0)
@@ -319,7 +319,7 @@ namespace RenreRen.Helper
                         try
                         {
                             // setValue holds one bool per coil, starting at start_address.
-                            readBool = netTCPClient1.WriteMultipleCoils(united_id, start_address, setValue);
+                            readBool = netTCPClient1.WriteMultipleCoils(unit_id, start_address, setValue);
                         }
                         catch { }
                         if (!readBool)
@@ -344,7 +344,7 @@ namespace RenreRen.Helper
                     {
                         try
                         {
-                            readBool = netRs2321.WriteMultipleCoils(united_id, start_address, setValue);
+                            readBool = netRs2321.WriteMultipleCoils(unit_id, start_address, setValue);
                         }
                         catch { }
                         if (!readBool)
@@ -369,10 +369,10 @@ namespace RenreRen.Helper
         /// <summary>
         /// 检测是否连接
         /// </summary>
-        public bool checkCennect(int ConectType, bool isShowmessage)
+        public bool checkConnect(int ConnectType, bool isShowmessage)
         {
             // Only checks that the link reports itself as connected; the module is not contacted.
-            if (ConectType == 2)
+            if (ConnectType == 2)
             {
                 if (!netTCPClient1.getConnect())
                 {

@@ -38,13 +38,13 @@ namespace RenreRen.Units
         public static void LoadDefaults(ComboBoxEx portBox, ComboBoxEx baudBox)
         {
             portBox.Items.AddRange(SerialPort.GetPortNames());
-            string name = Configuration.GetSeetingValue("ComPort");
+            string name = Configuration.GetSettingValue("ComPort");
             if (!string.IsNullOrEmpty(name))
                 portBox.Text = name;
             else if (portBox.Items.Count > 0)
                 portBox.SelectedIndex = 0;
             baudBox.Items.AddRange(BaudRates);
-            baudBox.SelectedItem = Configuration.GetSeetingValue("ComBaud");
+            baudBox.SelectedItem = Configuration.GetSettingValue("ComBaud");
             if (baudBox.SelectedIndex < 0) baudBox.SelectedItem = "9600";
         }
 

@@ -24,9 +24,9 @@ namespace RenreRen.Units
         public NetTCPClient()
         {
             InitializeComponent();
-            tb_ip.Text = Configuration.GetSeetingValue("NetIP");
+            tb_ip.Text = Configuration.GetSettingValue("NetIP");
             decimal port;
-            if (decimal.TryParse(Configuration.GetSeetingValue("NetPort"), out port) && port >= 0 && port <= 65535)
+            if (decimal.TryParse(Configuration.GetSettingValue("NetPort"), out port) && port >= 0 && port <= 65535)
                 tb_port.Value = port;
         }
 
