@@ -64,7 +64,7 @@ namespace RenreRen.Helper
 
         private static byte[] getByteByHex(string hex)
         {
-            return strToToHexByte(hex);
+            return strToHexByte(hex);
         }
 
         public ushort[] getTimeUs()
@@ -76,10 +76,10 @@ namespace RenreRen.Helper
         /// At most four ASCII characters fit. Shorter text is right-aligned, so "AB" gives {0x0000,
         /// 0x4142}; longer text overflows the second word.
         /// </summary>
-        public ushort[] getByteByASSIC(string assic)
+        public ushort[] getByteByASCII(string ascii)
         {
             ushort[] temp = new ushort[2];
-            string tempStr = byteToHexStr(Encoding.ASCII.GetBytes(assic.ToCharArray())).PadLeft(8, '0');
+            string tempStr = byteToHexStr(Encoding.ASCII.GetBytes(ascii.ToCharArray())).PadLeft(8, '0');
             temp[0] = Convert.ToUInt16(tempStr.Substring(0, 4), 16);
             temp[1] = Convert.ToUInt16(tempStr.Substring(4), 16);
             return temp;
@@ -225,7 +225,7 @@ namespace RenreRen.Helper
             return result;
         }
 
-        public static Byte[] strToToHexByte(string hexString)
+        public static Byte[] strToHexByte(string hexString)
         {
             hexString = hexString.Replace(" ", "");
             if ((hexString.Length % 2) != 0) hexString += " ";

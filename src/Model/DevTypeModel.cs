@@ -44,9 +44,9 @@ namespace RenreRen.Model
                 dev11TPTypeTb.Columns.Add("setTypeNum");
                 dev11TPTypeTb.Columns.Add("devType");
                 dev11TPTypeTb.Columns.Add("lowValue");
-                dev11TPTypeTb.Columns.Add("hightValue");
+                dev11TPTypeTb.Columns.Add("highValue");
                 dev11TPTypeTb.Columns.Add("lowV");
-                dev11TPTypeTb.Columns.Add("hightV");
+                dev11TPTypeTb.Columns.Add("highV");
                 dev11TPTypeTb.Rows.Add(new object[] { "07", "4～20mA/1～5V", "4mA/1V", "20mA/5V", "4000", "20000" });
                 dev11TPTypeTb.Rows.Add(new object[] { "0E", "0～20mA/0～5V/0～10V", "4mA/0V/0V", "20mA/5V/10V", "4000", "20000" });
             }
@@ -63,9 +63,9 @@ namespace RenreRen.Model
             dev11TPTypeT.Columns.Add("setTypeNum");
             dev11TPTypeT.Columns.Add("devType");
             dev11TPTypeT.Columns.Add("lowValue");
-            dev11TPTypeT.Columns.Add("hightValue");
+            dev11TPTypeT.Columns.Add("highValue");
             dev11TPTypeT.Columns.Add("lowV");
-            dev11TPTypeT.Columns.Add("hightV");
+            dev11TPTypeT.Columns.Add("highV");
             dev11TPTypeT.Rows.Add(new object[] { "07", "4～20mA", "4mA", "20mA", "4000", "20000" });
             dev11TPTypeT.Rows.Add(new object[] { "0E", "0～20mA", "0mA", "20mA", "4000", "20000" });
             return dev11TPTypeT;
@@ -74,7 +74,7 @@ namespace RenreRen.Model
 
         /// <summary>
         /// Rows are matched by the hex code in column 0; the order of codes and the number strings
-        /// in lowV/hightV follow the unit-less limits, for example 0 and 10000 alongside 0V and
+        /// in lowV/highV follow the unit-less limits, for example 0 and 10000 alongside 0V and
         /// 10V.
         /// </summary>
         public static void Init7540()
@@ -85,9 +85,9 @@ namespace RenreRen.Model
                 dev7540TypeTb.Columns.Add("setTypeNum");
                 dev7540TypeTb.Columns.Add("devType");
                 dev7540TypeTb.Columns.Add("lowValue");
-                dev7540TypeTb.Columns.Add("hightValue");
+                dev7540TypeTb.Columns.Add("highValue");
                 dev7540TypeTb.Columns.Add("lowV");
-                dev7540TypeTb.Columns.Add("hightV");
+                dev7540TypeTb.Columns.Add("highV");
                 dev7540TypeTb.Rows.Add(new object[] { "07", "4～20mA", "4mA", "20mA", "4000", "20000" });
                 dev7540TypeTb.Rows.Add(new object[] { "08", "0～10V", "0V", "10V", "0", "10000" });
                 dev7540TypeTb.Rows.Add(new object[] { "09", "0～5V", "0V", "5V", "0", "5000" });
@@ -113,7 +113,7 @@ namespace RenreRen.Model
                 dev7740TypeTb.Columns.Add("setTypeNum");
                 dev7740TypeTb.Columns.Add("devType");
                 dev7740TypeTb.Columns.Add("lowValue");
-                dev7740TypeTb.Columns.Add("hightValue");
+                dev7740TypeTb.Columns.Add("highValue");
                 dev7740TypeTb.Columns.Add("LCValue");
                 dev7740TypeTb.Rows.Add(new object[] { "0D", "±100mV", "±100mV", "", "" });
                 dev7740TypeTb.Rows.Add(new object[] { "0E", "T/C.J", "0mV", "70mV", "(-210~1200°C)" });
@@ -140,7 +140,7 @@ namespace RenreRen.Model
         /// </summary>
         public static string get7740TypeName(ushort type)
         {
-            string tyree = "";
+            string typeName = "";
             if (dev7740TypeTb == null) Init7740();
             for (int i = 0; i < dev7740TypeTb.Rows.Count; i++)
             {
@@ -148,11 +148,11 @@ namespace RenreRen.Model
                 // the first matching row wins and an unknown code returns an empty string.
                 if (type == Convert.ToUInt16(dev7740TypeTb.Rows[i][0].ToString(), 16))
                 {
-                    tyree = dev7740TypeTb.Rows[i][1].ToString();
+                    typeName = dev7740TypeTb.Rows[i][1].ToString();
                     break;
                 }
             }
-            return tyree;
+            return typeName;
         }
 
         /// <summary>
@@ -160,17 +160,17 @@ namespace RenreRen.Model
         /// </summary>
         public static string get7540TypeName(ushort type)
         {
-            string tyree = "";
+            string typeName = "";
             if (dev7540TypeTb == null) Init7540();
             for (int i = 0; i < dev7540TypeTb.Rows.Count; i++)
             {
                 if (type == Convert.ToUInt16(dev7540TypeTb.Rows[i][0].ToString(), 16))
                 {
-                    tyree = dev7540TypeTb.Rows[i][1].ToString();
+                    typeName = dev7540TypeTb.Rows[i][1].ToString();
                     break;
                 }
             }
-            return tyree;
+            return typeName;
         }
 
         /// <summary>
@@ -179,17 +179,17 @@ namespace RenreRen.Model
         /// </summary>
         public static string get11TPTypeName(ushort type)
         {
-            string tyree = "";
+            string typeName = "";
             if (dev11TPTypeTb == null) Init11TP();
             for (int i = 0; i < dev11TPTypeTb.Rows.Count; i++)
             {
                 if (type == Convert.ToUInt16(dev11TPTypeTb.Rows[i][0].ToString(), 16))
                 {
-                    tyree = dev11TPTypeTb.Rows[i][1].ToString();
+                    typeName = dev11TPTypeTb.Rows[i][1].ToString();
                     break;
                 }
             }
-            return tyree;
+            return typeName;
         }
 
 
