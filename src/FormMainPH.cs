@@ -447,13 +447,13 @@ namespace RenreRen
             Delegate temp = (Delegate)o;
             while (isLongRead && longReadThread == Thread.CurrentThread)
             {
-                int temSeep = 1;
+                int temSleep = 1;
                 try
                 {
-                    temSeep = Convert.ToInt32(this.intervalMud.Value);
+                    temSleep = Convert.ToInt32(this.intervalMud.Value);
                     // Intervals outside 1–300 seconds fall back to 1. intervalMud itself tops out
                     // at 255.
-                    if (temSeep <= 0 || temSeep > 300) temSeep = 1;
+                    if (temSleep <= 0 || temSleep > 300) temSleep = 1;
                 }
                 catch
                 {
@@ -468,9 +468,9 @@ namespace RenreRen
                 }
                 // Sleeps in 1-second steps and checks the flag each time, so stopping takes effect
                 // within about a second rather than after the whole interval.
-                while (isLongRead && longReadThread == Thread.CurrentThread && temSeep > 0)
+                while (isLongRead && longReadThread == Thread.CurrentThread && temSleep > 0)
                 {
-                    temSeep--;
+                    temSleep--;
                     Thread.Sleep(1000);
                 }
             }
@@ -492,7 +492,7 @@ namespace RenreRen
         }
         /// <summary>
         /// Stops any continuous read and restores that mode's buttons. Only mode 3 has buttons to
-        /// restore; it is the only mode started in this form. Also called from showLableTP11 on a
+        /// restore; it is the only mode started in this form. Also called from showLabelTP11 on a
         /// failed poll, which runs on the UI thread via Invoke.
         /// </summary>
         private void CloseAllLongRead()
@@ -646,7 +646,7 @@ namespace RenreRen
         /// </summary>
         private void LreadXHvalueTP11_Click(object sender, EventArgs e)
         {
-            getLongDelegate s = new getLongDelegate(showLableTP11);
+            getLongDelegate s = new getLongDelegate(showLabelTP11);
             Lreadbtn(3, LreadXHvalueTP11, readXHvalue11TP11, s);
 
         }
@@ -656,7 +656,7 @@ namespace RenreRen
         /// One poll step for mode 3. The live input value is one float in two 16-bit values
         /// starting at 64. A failed read or lost connection stops polling instead of retrying.
         /// </summary>
-        private void showLableTP11()
+        private void showLabelTP11()
         {
             if (DoHelper.checkConnect(ConnectType, true))
             {
@@ -716,13 +716,13 @@ namespace RenreRen
 
 
             ushort[] values = new ushort[4];
-            float useVlue = 0;
+            float useValue = 0;
             // Both limits are encoded before the range checks, so a value that fails the checks is
             // never sent.
             try
             {
-                useVlue = Convert.ToSingle(tb11tp_bilitongdao0w.Text.Trim());
-                ushort[] temp = DoHex.getByteByFloatCDAB(useVlue);
+                useValue = Convert.ToSingle(tb11tp_bilitongdao0w.Text.Trim());
+                ushort[] temp = DoHex.getByteByFloatCDAB(useValue);
                 values[0] = temp[0];
                 values[1] = temp[1];
             }
@@ -731,11 +731,11 @@ namespace RenreRen
                 MessageBoxExs.Show("Введите диапазон низких цифр аномалии! Проверьте, пожалуйста.");                
                 return;
             } 
-            float useVlueH = 0;
+            float useValueH = 0;
             try
             {
-                useVlueH = Convert.ToSingle(tb11tp_gbilitongdao0w.Text.Trim());
-                ushort[] temp = DoHex.getByteByFloatCDAB(useVlueH);
+                useValueH = Convert.ToSingle(tb11tp_gbilitongdao0w.Text.Trim());
+                ushort[] temp = DoHex.getByteByFloatCDAB(useValueH);
                 values[2] = temp[0];
                 values[3] = temp[1];
             }
@@ -748,20 +748,20 @@ namespace RenreRen
             // Low limit must be in [0.1, 100000) and high limit in (0.1, 100000], with low
             // strictly below high. A failed range check also resets that box to its boundary
             // value.
-            if (useVlue < 0.1 || useVlue >= 100000)
+            if (useValue < 0.1 || useValue >= 100000)
             {
                 MessageBoxExs.Show("Входной диапазон Низкое значение превышает диапазон значений 0,1 - 100K! Проверьте, пожалуйста.");
                 tb11tp_bilitongdao0w.Text = "0.1";
                 return;
             }
-            if (useVlueH <= 0.1 || useVlueH > 100000)
+            if (useValueH <= 0.1 || useValueH > 100000)
             {
                 MessageBoxExs.Show("Введите диапазон значений выше диапазона значений 0,1 - 100K! Проверьте, пожалуйста.");
                 tb11tp_gbilitongdao0w.Text = "100000";
                 return;
             }
 
-            if (useVlue >= useVlueH)
+            if (useValue >= useValueH)
             {
                 MessageBoxExs.Show("Введите значения, равные или превышающие высокие значения! Проверьте, пожалуйста.");                
                 return;
@@ -930,11 +930,11 @@ namespace RenreRen
             ushort[] relayValues = values;
 
             values = new ushort[8];
-            float useVlue = 0;
+            float useValue = 0;
             try
             {
-                useVlue = Convert.ToSingle(tb_t0alarmd.Text.Trim());
-                ushort[] temp2 = DoHex.getByteByFloatCDAB(useVlue);
+                useValue = Convert.ToSingle(tb_t0alarmd.Text.Trim());
+                ushort[] temp2 = DoHex.getByteByFloatCDAB(useValue);
                 values[0] = temp2[0];
                 values[1] = temp2[1];
             }
@@ -943,11 +943,11 @@ namespace RenreRen
                 MessageBoxExs.Show("Введите сигнал тревоги. Низкое число ненормально! Проверьте, пожалуйста.");                
                 return;
             }
-            useVlue = 0;
+            useValue = 0;
             try
             {
-                useVlue = Convert.ToSingle(tb_t0alarmg.Text.Trim());
-                ushort[] temp2 = DoHex.getByteByFloatCDAB(useVlue);
+                useValue = Convert.ToSingle(tb_t0alarmg.Text.Trim());
+                ushort[] temp2 = DoHex.getByteByFloatCDAB(useValue);
                 values[2] = temp2[0];
                 values[3] = temp2[1];
             }
@@ -956,11 +956,11 @@ namespace RenreRen
                 MessageBoxExs.Show("Введите сигнал тревоги с высоким числом аномалий! Проверьте, пожалуйста.");                
                 return;
             }
-            useVlue = 0;
+            useValue = 0;
             try
             {
-                useVlue = Convert.ToSingle(tb_t0alarmdd.Text.Trim());
-                ushort[] temp2 = DoHex.getByteByFloatCDAB(useVlue);
+                useValue = Convert.ToSingle(tb_t0alarmdd.Text.Trim());
+                ushort[] temp2 = DoHex.getByteByFloatCDAB(useValue);
                 values[4] = temp2[0];
                 values[5] = temp2[1];
             }
@@ -969,11 +969,11 @@ namespace RenreRen
                 MessageBoxExs.Show("Введите сигнал тревоги. Низкое значение мертвой зоны - аномалия! Проверьте, пожалуйста.");                
                 return;
             }
-            useVlue = 0;
+            useValue = 0;
             try
             {
-                useVlue = Convert.ToSingle(tb_t0alarmgd.Text.Trim());
-                ushort[] temp2 = DoHex.getByteByFloatCDAB(useVlue);
+                useValue = Convert.ToSingle(tb_t0alarmgd.Text.Trim());
+                ushort[] temp2 = DoHex.getByteByFloatCDAB(useValue);
                 values[6] = temp2[0];
                 values[7] = temp2[1];
             }
