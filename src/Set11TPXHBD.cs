@@ -23,14 +23,14 @@ namespace RenreRen
 		private DevComponents.DotNetBar.ButtonX FormClosebtn;
 		private DevComponents.DotNetBar.ButtonX BiaoDingBtn;
 		private DevComponents.DotNetBar.LabelX labelX3;
-		private DevComponents.DotNetBar.Controls.ComboBoxEx LowHigCom;
+		private DevComponents.DotNetBar.Controls.ComboBoxEx LowHighCom;
 		private DevComponents.Editors.ComboItem comboItem1;
 		private DevComponents.Editors.ComboItem comboItem2;
 		private DevComponents.DotNetBar.LabelX labelX4;
 		private DevComponents.DotNetBar.ButtonX writeVBtn;
 		private DevComponents.DotNetBar.Controls.TextBoxX tb_uamvValue;
 		private DevComponents.DotNetBar.LabelX labelX5;
-		private DevComponents.DotNetBar.Controls.TextBoxX tb_PMW;
+		private DevComponents.DotNetBar.Controls.TextBoxX tb_PWM;
 		private DevComponents.DotNetBar.LabelX labelX2;
 		private IContainer components = null;
 
@@ -45,10 +45,10 @@ namespace RenreRen
 			// Setting the index fires the change handlers, so the text boxes hold the low-point
 			// defaults rather than the designer text.
 			this.cb_CHNum.SelectedIndex = 0;
-			this.LowHigCom.SelectedIndex = 0;
+			this.LowHighCom.SelectedIndex = 0;
 		}
 
-		private void Set7504Type_Closed(object sender, EventArgs e)
+		private void Set11TPXHBD_Closed(object sender, EventArgs e)
 		{
 			try
             {
@@ -79,13 +79,13 @@ namespace RenreRen
 				// Register = base + low/high index + 2 * channel, so 2002..2005 hold CH0 low, CH0
 				// high, CH1 low, CH1 high; e.g. CH1 high gives 2002 + 1 + 2 = 2005. Adding a third
 				// channel or point would overlap the 2006 block written by writeVBtn_Click.
-				num = (ushort)((int)num + this.LowHigCom.SelectedIndex + 2 * this.cb_CHNum.SelectedIndex);
+				num = (ushort)((int)num + this.LowHighCom.SelectedIndex + 2 * this.cb_CHNum.SelectedIndex);
 				ushort value;
 				try
 				{
 					// Empty, non-numeric, negative or above 65535 input throws here and aborts
 					// before anything is sent.
-					value = Convert.ToUInt16(this.tb_PMW.Text.Trim());
+					value = Convert.ToUInt16(this.tb_PWM.Text.Trim());
 				}
 				catch
 				{
@@ -128,7 +128,7 @@ namespace RenreRen
 				ushort num = 2006;
 				// Same layout as the PWM registers but from base 2006, so 2006..2009; e.g. CH0
 				// high gives 2007.
-				num = (ushort)((int)num + this.LowHigCom.SelectedIndex + 2 * this.cb_CHNum.SelectedIndex);
+				num = (ushort)((int)num + this.LowHighCom.SelectedIndex + 2 * this.cb_CHNum.SelectedIndex);
 				ushort value;
 				try
 				{
@@ -161,22 +161,22 @@ namespace RenreRen
 			}
 		}
 
-		private void LowHigCom_SelectedIndexChanged(object sender, EventArgs e)
+		private void LowHighCom_SelectedIndexChanged(object sender, EventArgs e)
 		{
 			// Index 0 is the low point, 1 the high point; each reloads the suggested PWM word and
 			// expected output, overwriting what the operator typed.
-			bool flag = this.LowHigCom.SelectedIndex == 0;
+			bool flag = this.LowHighCom.SelectedIndex == 0;
 			if (flag)
 			{
-				this.tb_PMW.Text = "19500";
+				this.tb_PWM.Text = "19500";
 				this.tb_uamvValue.Text = "4020";
 			}
 			else
 			{
-				bool flag2 = this.LowHigCom.SelectedIndex == 1;
+				bool flag2 = this.LowHighCom.SelectedIndex == 1;
 				if (flag2)
 				{
-					this.tb_PMW.Text = "54600";
+					this.tb_PWM.Text = "54600";
 					this.tb_uamvValue.Text = "20000";
 				}
 			}
@@ -186,7 +186,7 @@ namespace RenreRen
 		{
 			// Changing channel always resets to the low point, which refills both text boxes with
 			// the low-point defaults.
-			this.LowHigCom.SelectedIndex = 0;
+			this.LowHighCom.SelectedIndex = 0;
 		}
 
 		protected override void Dispose(bool disposing)
@@ -206,11 +206,11 @@ namespace RenreRen
 			this.writeVBtn = new DevComponents.DotNetBar.ButtonX();
 			this.tb_uamvValue = new DevComponents.DotNetBar.Controls.TextBoxX();
 			this.labelX5 = new DevComponents.DotNetBar.LabelX();
-			this.tb_PMW = new DevComponents.DotNetBar.Controls.TextBoxX();
+			this.tb_PWM = new DevComponents.DotNetBar.Controls.TextBoxX();
 			this.labelX2 = new DevComponents.DotNetBar.LabelX();
 			this.BiaoDingBtn = new DevComponents.DotNetBar.ButtonX();
 			this.labelX3 = new DevComponents.DotNetBar.LabelX();
-			this.LowHigCom = new DevComponents.DotNetBar.Controls.ComboBoxEx();
+			this.LowHighCom = new DevComponents.DotNetBar.Controls.ComboBoxEx();
 			this.comboItem1 = new DevComponents.Editors.ComboItem();
 			this.comboItem2 = new DevComponents.Editors.ComboItem();
 			this.labelX1 = new DevComponents.DotNetBar.LabelX();
@@ -226,11 +226,11 @@ namespace RenreRen
 			this.groupPanel1.Controls.Add(this.writeVBtn);
 			this.groupPanel1.Controls.Add(this.tb_uamvValue);
 			this.groupPanel1.Controls.Add(this.labelX5);
-			this.groupPanel1.Controls.Add(this.tb_PMW);
+			this.groupPanel1.Controls.Add(this.tb_PWM);
 			this.groupPanel1.Controls.Add(this.labelX2);
 			this.groupPanel1.Controls.Add(this.BiaoDingBtn);
 			this.groupPanel1.Controls.Add(this.labelX3);
-			this.groupPanel1.Controls.Add(this.LowHigCom);
+			this.groupPanel1.Controls.Add(this.LowHighCom);
 			this.groupPanel1.Controls.Add(this.labelX1);
 			this.groupPanel1.Controls.Add(this.cb_CHNum);
 			this.groupPanel1.DisabledBackColor = Color.Empty;
@@ -281,14 +281,14 @@ namespace RenreRen
 			this.labelX5.Size = new Size(119, 48);
 			this.labelX5.TabIndex = 9;
 			this.labelX5.Text = "实际输出值\r\n  (uA/mV)";
-			this.tb_PMW.Border.Class = "TextBoxBorder";
-			this.tb_PMW.Border.CornerType = eCornerType.Square;
-			this.tb_PMW.Location = new Point(122, 147);
-			this.tb_PMW.Name = "tb_PMW";
-			this.tb_PMW.PreventEnterBeep = true;
-			this.tb_PMW.Size = new Size(121, 30);
-			this.tb_PMW.TabIndex = 8;
-			this.tb_PMW.Text = "10576";
+			this.tb_PWM.Border.Class = "TextBoxBorder";
+			this.tb_PWM.Border.CornerType = eCornerType.Square;
+			this.tb_PWM.Location = new Point(122, 147);
+			this.tb_PWM.Name = "tb_PWM";
+			this.tb_PWM.PreventEnterBeep = true;
+			this.tb_PWM.Size = new Size(121, 30);
+			this.tb_PWM.TabIndex = 8;
+			this.tb_PWM.Text = "10576";
 			this.labelX2.BackgroundStyle.CornerType = eCornerType.Square;
 			this.labelX2.Location = new Point(21, 134);
 			this.labelX2.Name = "labelX2";
@@ -310,21 +310,21 @@ namespace RenreRen
 			this.labelX3.Size = new Size(119, 30);
 			this.labelX3.TabIndex = 5;
 			this.labelX3.Text = "高低点选择";
-			this.LowHigCom.DisplayMember = "Text";
-			this.LowHigCom.DrawMode = DrawMode.OwnerDrawFixed;
-			this.LowHigCom.FormattingEnabled = true;
-			this.LowHigCom.ItemHeight = 25;
-			this.LowHigCom.Items.AddRange(new object[]
+			this.LowHighCom.DisplayMember = "Text";
+			this.LowHighCom.DrawMode = DrawMode.OwnerDrawFixed;
+			this.LowHighCom.FormattingEnabled = true;
+			this.LowHighCom.ItemHeight = 25;
+			this.LowHighCom.Items.AddRange(new object[]
 			{
 				this.comboItem1,
 				this.comboItem2
 			});
-			this.LowHigCom.Location = new Point(122, 85);
-			this.LowHigCom.Name = "LowHigCom";
-			this.LowHigCom.Size = new Size(121, 31);
-			this.LowHigCom.Style = eDotNetBarStyle.StyleManagerControlled;
-			this.LowHigCom.TabIndex = 4;
-			this.LowHigCom.SelectedIndexChanged += new EventHandler(this.LowHigCom_SelectedIndexChanged);
+			this.LowHighCom.Location = new Point(122, 85);
+			this.LowHighCom.Name = "LowHighCom";
+			this.LowHighCom.Size = new Size(121, 31);
+			this.LowHighCom.Style = eDotNetBarStyle.StyleManagerControlled;
+			this.LowHighCom.TabIndex = 4;
+			this.LowHighCom.SelectedIndexChanged += new EventHandler(this.LowHighCom_SelectedIndexChanged);
 			this.comboItem1.Text = "信号低点";
 			this.comboItem1.Value = "0";
 			this.comboItem2.Text = "信号高点";
@@ -383,7 +383,7 @@ namespace RenreRen
 			base.Name = "Set11TPXHBD";
 			base.StartPosition = FormStartPosition.CenterScreen;
 			this.Text = "标定信号设定";
-			base.FormClosed += new FormClosedEventHandler(this.Set7504Type_Closed);
+			base.FormClosed += new FormClosedEventHandler(this.Set11TPXHBD_Closed);
 			this.groupPanel1.ResumeLayout(false);
 			base.ResumeLayout(false);
 		}

@@ -52,7 +52,7 @@ namespace RenreRen.Tests
                     for (int point = 0; point < 2; point++)
                     {
                         Ui.Get<ComboBoxEx>(d, "cb_CHNum").SelectedIndex = channel;
-                        Ui.Get<ComboBoxEx>(d, "LowHigCom").SelectedIndex = point;
+                        Ui.Get<ComboBoxEx>(d, "LowHighCom").SelectedIndex = point;
                         Click(d, "BiaoDingBtn");
                         Click(d, "writeVBtn");
                     }
