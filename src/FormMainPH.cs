@@ -1045,9 +1045,9 @@ namespace RenreRen
             {
                 // Reverse of the read mapping: item 0 sends 0, item 1 sends 2.
                 if (cb_plshuru.SelectedIndex == 0)
-                    values[0] = (ushort)0x0000;
+                    values[0] = 0x0000;
                 if (cb_plshuru.SelectedIndex == 1)
-                    values[0] =(ushort)0x0002;                
+                    values[0] = 0x0002;                
             }
             catch
             {

@@ -79,7 +79,7 @@ namespace RenreRen
 				// Register = base + low/high index + 2 * channel, so 2002..2005 hold CH0 low, CH0
 				// high, CH1 low, CH1 high; e.g. CH1 high gives 2002 + 1 + 2 = 2005. Adding a third
 				// channel or point would overlap the 2006 block written by writeVBtn_Click.
-				num = (ushort)((int)num + this.LowHighCom.SelectedIndex + 2 * this.cb_CHNum.SelectedIndex);
+				num = (ushort)(num + this.LowHighCom.SelectedIndex + 2 * this.cb_CHNum.SelectedIndex);
 				ushort value;
 				try
 				{
@@ -92,8 +92,7 @@ namespace RenreRen
 					MessageBoxExs.Show("PMW字异常，请检查！");
 					return;
 				}
-				bool flag = value < 0 || value > 65535;
-				if (flag)
+				if (value < 0 || value > 65535)
 				{
 					MessageBoxExs.Show("PMW字超范围！");
 				}
@@ -102,9 +101,7 @@ namespace RenreRen
 					string text = "";
 					// The result text from the helper is not shown; only the boolean decides the
 					// message.
-					bool flag2 = this.DoHelper.setWriteOneValue((byte)this.Address, num, value, this.ConnectType, false, 2, ref text);
-					bool flag3 = flag2;
-					if (flag3)
+					if (this.DoHelper.setWriteOneValue((byte)this.Address, num, value, this.ConnectType, false, 2, ref text))
 					{
 						MessageBoxExs.Show("标定成功！");
 					}
@@ -128,7 +125,7 @@ namespace RenreRen
 				ushort num = 2006;
 				// Same layout as the PWM registers but from base 2006, so 2006..2009; e.g. CH0
 				// high gives 2007.
-				num = (ushort)((int)num + this.LowHighCom.SelectedIndex + 2 * this.cb_CHNum.SelectedIndex);
+				num = (ushort)(num + this.LowHighCom.SelectedIndex + 2 * this.cb_CHNum.SelectedIndex);
 				ushort value;
 				try
 				{
@@ -139,17 +136,14 @@ namespace RenreRen
 					MessageBoxExs.Show("实际输出值异常，请检查！");
 					return;
 				}
-				bool flag = value < 0 || value > 65535;
-				if (flag)
+				if (value < 0 || value > 65535)
 				{
 					MessageBoxExs.Show("实际输出值超范围！");
 				}
 				else
 				{
 					string text = "";
-					bool flag2 = this.DoHelper.setWriteOneValue((byte)this.Address, num, value, this.ConnectType, false, 2, ref text);
-					bool flag3 = flag2;
-					if (flag3)
+					if (this.DoHelper.setWriteOneValue((byte)this.Address, num, value, this.ConnectType, false, 2, ref text))
 					{
 						MessageBoxExs.Show("写入成功！");
 					}
@@ -165,16 +159,14 @@ namespace RenreRen
 		{
 			// Index 0 is the low point, 1 the high point; each reloads the suggested PWM word and
 			// expected output, overwriting what the operator typed.
-			bool flag = this.LowHighCom.SelectedIndex == 0;
-			if (flag)
+			if (this.LowHighCom.SelectedIndex == 0)
 			{
 				this.tb_PWM.Text = "19500";
 				this.tb_uamvValue.Text = "4020";
 			}
 			else
 			{
-				bool flag2 = this.LowHighCom.SelectedIndex == 1;
-				if (flag2)
+				if (this.LowHighCom.SelectedIndex == 1)
 				{
 					this.tb_PWM.Text = "54600";
 					this.tb_uamvValue.Text = "20000";
@@ -191,8 +183,7 @@ namespace RenreRen
 
 		protected override void Dispose(bool disposing)
 		{
-			bool flag = disposing && this.components != null;
-			if (flag)
+			if (disposing && this.components != null)
 			{
 				this.components.Dispose();
 			}

@@ -68,7 +68,7 @@ namespace RenreRen
             }
             UInt16[] values = new UInt16[] { proNameSet, proNoSet };
             // Writes two consecutive registers from 2000, key 3 first and key 4 second.
-            bool bOk = this.DoHelper.setWriteMoreValue((byte)Address, (UInt16)2000,values, ConnectType, false, 2);
+            bool bOk = this.DoHelper.setWriteMoreValue((byte)Address, 2000, values, ConnectType, false, 2);
             if (bOk)
                 MessageBoxExs.Show("密钥写入成功！");
             else
@@ -135,7 +135,7 @@ namespace RenreRen
                 writeValue_Answer[1] = values[1];
                 // Writes back the keys just read from the device, not the text boxes, to the two
                 // registers at 1000.
-                bool bOk = this.DoHelper.setWriteMoreValue((byte)Address, (UInt16)1000, writeValue_Answer, ConnectType, false, 2);
+                bool bOk = this.DoHelper.setWriteMoreValue((byte)Address, 1000, writeValue_Answer, ConnectType, false, 2);
                
                 string jgs;
                 if (bOk)
@@ -150,7 +150,7 @@ namespace RenreRen
                 else jgs += "成功！";
                 // Reads back from 1000 and treats both first words being zero as a passed check. A
                 // null read adds nothing to the message, so it still shows only the save result.
-                UInt16[] has = this.DoHelper.getReadValue((byte)Address, (UInt16)1000, 4, 2, ConnectType, false, 2);
+                UInt16[] has = this.DoHelper.getReadValue((byte)Address, 1000, 4, 2, ConnectType, false, 2);
                 if (has == null)
                 {
 

@@ -48,8 +48,7 @@ namespace RenreRen
         {
             try
             {
-                Form frmotherForm = Application.OpenForms["FormMainPH"];
-                frmotherForm.Show();
+                Application.OpenForms["FormMainPH"].Show();
             }
             catch { }
         }

@@ -46,7 +46,7 @@
                     // A saved port outside the control's 0 to 65535 range makes the Value setter
                     // throw, and the catch then falls back to 5000.
                     if (!string.IsNullOrEmpty(portStr))
-                        this.tb_port.Value = (decimal)Convert.ToInt32(portStr);
+                        this.tb_port.Value = Convert.ToInt32(portStr);
                     else
                         this.tb_port.Value = 5000M;
                 }
@@ -114,8 +114,7 @@
                 {
                     // If the main window is not open, the indexer returns null and the exception
                     // is swallowed.
-                    Form frmotherForm = Application.OpenForms["FormMainPH"];
-                    frmotherForm.Show();
+                    Application.OpenForms["FormMainPH"].Show();
                 }
                 catch { }
             }

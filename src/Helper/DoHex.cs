@@ -135,11 +135,9 @@ namespace RenreRen.Helper
 
         private double ConvertDateTimeInt(System.DateTime time)
         {
-            double intResult = 0;
             // Both sides are local time, so the difference counts seconds since the Unix epoch.
             DateTime startTime = TimeZone.CurrentTimeZone.ToLocalTime(new System.DateTime(1970, 1, 1));//通过此方法返回的是秒
-            intResult = (time - startTime).TotalSeconds;
-            return intResult;
+            return (time - startTime).TotalSeconds;
         }
 
         private int getInt16(ushort[] t, int index)
@@ -221,8 +219,7 @@ namespace RenreRen.Helper
         public static ushort getByteByInt16(short value)
         {
             String tempStr = byteToHexStr(BitConverter.GetBytes(value)).PadLeft(4, '0');
-            ushort result = Convert.ToUInt16(ReverseString(2, tempStr), 16);
-            return result;
+            return Convert.ToUInt16(ReverseString(2, tempStr), 16);
         }
 
         public static Byte[] strToHexByte(string hexString)

@@ -589,8 +589,7 @@ namespace RenreRen.Helper
         /// </summary>
         public ushort[] readTongDaoType11TP(int DevType, int Address, int ConnectType)
         {
-            ushort[] getReceive = getReadValue((byte)Address, 200, 2, 2, ConnectType, true,2);
-            return getReceive;
+            return getReadValue((byte)Address, 200, 2, 2, ConnectType, true,2);
         }
 
         /// <summary>
@@ -598,8 +597,7 @@ namespace RenreRen.Helper
         /// </summary>
         public ushort[] readTongDaoTypeT(int DevType, int Address, int ConnectType)
         {
-            ushort[] getReceive = getReadValue((byte)Address, 200, 4, 2, ConnectType, true,2);
-            return getReceive;
+            return getReadValue((byte)Address, 200, 4, 2, ConnectType, true,2);
         }
 
         /// <summary>
